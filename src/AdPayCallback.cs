@@ -32,7 +32,7 @@ public class AdPayCallback : MonoBehaviour
         {
             Debug.Log("+++AdPayCallback payid : " + openInformation[1]);
             Debug.Log("+++AdPayCallback payStr : " + openInformation[2]);
-            if (null != callback)
+            if (null != callback_Str)
             {
                 PlayerPrefs.SetInt("NoAds", 1);
                 callback_Str(openInformation[2]);

@@ -15,4 +15,18 @@ public class AdCallbackTests
         }
         Assert.Equal(1, rewards);
     }
+
+    [Fact]
+    public void PaidResultGrantsNoAdsAndHandsItemOnOnce()
+    {
+        AdPayCallback pay = new GameObject().AddComponent<AdPayCallback>();
+        string items = "";
+        pay.SetCallback((string item) => items += item);
+        foreach (string result in new[] { "", "0,7,noads", "1,7,noads", "1,7,noads" })
+        {
+            pay.handleResult(result);
+        }
+        Assert.Equal("noads", items);
+        Assert.Equal(1, PlayerPrefs.GetInt("NoAds"));
+    }
 }
