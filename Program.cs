@@ -1,5 +1,4 @@
-// The start: plays Unity's and the native plug-ins' part.
-using System.Threading;
+// The start: plays Unity's and the plug-ins' part.
 using UnityEngine;
 
 GameObject host = new GameObject();
@@ -14,4 +13,4 @@ foreach (string result in args)
 // The billing stand-in always answers unpaid.
 AdPayCallback.Instance.handleResult("0,7,noads");
 Debug.Log("NoAds: " + PlayerPrefs.GetInt("NoAds"));
-Thread.Sleep(3000);
+System.Threading.Thread.Sleep(3000);

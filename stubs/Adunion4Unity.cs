@@ -9,17 +9,13 @@ public class Adunion4Unity
 
     public void ShowFullScreenAd(string position)
     {
-        Show("full-screen ad", position);
+        Debug.Log("Adunion4Unity stand-in: full-screen ad " + position);
+        Shown.Enqueue(position);
     }
 
     public void ShowBanner(string position)
     {
-        Show("banner", position);
-    }
-
-    void Show(string kind, string position)
-    {
-        Debug.Log("Adunion4Unity stand-in: " + kind + " " + position);
+        Debug.Log("Adunion4Unity stand-in: banner " + position);
         Shown.Enqueue(position);
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine: only what the scripts and the start call.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
@@ -31,7 +30,7 @@ namespace UnityEngine
         {
             if (routine.MoveNext() && routine.Current is WaitForSeconds wait)
             {
-                Task.Delay(TimeSpan.FromSeconds(wait.seconds)).ContinueWith(t => StartCoroutine(routine));
+                Task.Delay((int)(wait.seconds * 1000)).ContinueWith(t => StartCoroutine(routine));
             }
         }
     }
@@ -50,7 +49,7 @@ namespace UnityEngine
     {
         public static void Log(object message)
         {
-            Console.WriteLine(message);
+            System.Console.WriteLine(message);
         }
     }
 
