@@ -17,6 +17,7 @@ public class AdVedioCallBack : MonoBehaviour
     {
         Debug.Log("+++AdVedioCallBack Awake: ");
         StartCoroutine(ShowFirstAd());
+        StartCoroutine(ShowForeverBanner());
         AdVedioCallBack.mInstance = this;
         DontDestroyOnLoad(gameObject);
     }

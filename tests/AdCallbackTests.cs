@@ -29,4 +29,13 @@ public class AdCallbackTests
         Assert.Equal("noads", items);
         Assert.Equal(1, PlayerPrefs.GetInt("NoAds"));
     }
+
+    [Fact]
+    public void AwakeAsksForFullScreenAdAndBanner()
+    {
+        new GameObject().AddComponent<AdVedioCallBack>();
+        System.Threading.Thread.Sleep(3000);
+        Assert.Contains("10", Adunion4Unity.Instance.Shown);
+        Assert.Contains("8", Adunion4Unity.Instance.Shown);
+    }
 }
